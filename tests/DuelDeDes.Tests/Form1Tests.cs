@@ -11,7 +11,7 @@ namespace DuelDeDes.Tests
     public class Form1Tests : IDisposable
     {
         readonly Form1 form = new Form1();
-        // Each modal box, as lblMessage, lblScoreJ and lblScoreO read while it was open.
+        // Each modal box, as Etat() read while it was open.
         readonly List<string[]> boites = new List<string[]>();
         readonly Timer fermeBoites = new Timer { Interval = 50 };
 
@@ -21,7 +21,7 @@ namespace DuelDeDes.Tests
             {
                 foreach (Form boite in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Visible).ToList())
                 {
-                    boites.Add(new[] { Texte("lblMessage"), Texte("lblScoreJ"), Texte("lblScoreO") });
+                    boites.Add(Etat());
                     boite.Close();
                 }
             };
@@ -38,6 +38,7 @@ namespace DuelDeDes.Tests
         T Ctrl<T>(string nom) where T : Control => (T)form.Controls.Find(nom, true).Single();
         string Texte(string nom) => Ctrl<Control>(nom).Text;
         void Clic(string nom) => Ctrl<Button>(nom).PerformClick();
+        string[] Etat() => new[] { Texte("lblMessage"), Texte("lblScoreJ"), Texte("lblScoreO") };
         static int Nombre(string texte) => int.Parse(texte.Substring(texte.LastIndexOf(' ') + 1));
         int De(string nom) => Texte(nom)[0] - '⚀' + 1;
 
@@ -147,7 +148,7 @@ namespace DuelDeDes.Tests
                 Clic("btnValider");
                 // The match's last round is read from its "Match Terminé !" box, open while the third win shows.
                 fin = boites.Skip(vues).FirstOrDefault(b => b[1] == "Victoires : 3" || b[2] == "Victoires : 3");
-                string[] etat = fin ?? new[] { Texte("lblMessage"), Texte("lblScoreJ"), Texte("lblScoreO") };
+                string[] etat = fin ?? Etat();
 
                 VerifierTotaux();
                 int cible = int.Parse(Texte("lblCible"));
